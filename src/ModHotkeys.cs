@@ -8,7 +8,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Object = UnityEngine.Object;
-using BepInEx.Logging;
 
 namespace ModHotkeys
 {

@@ -48,7 +48,7 @@ namespace ModHotkeys
         }
 
         /// <summary>Le texte d'une clé, rempli avec les valeurs selon la culture de la langue.</summary>
-        internal static string Format(string cle, string langue, object[] valeurs)
+        internal static string Format(string cle, string langue, params object[] valeurs)
         {
             string texte = Texte(cle, langue);
             if (valeurs != null && valeurs.Length != 0)
