@@ -137,7 +137,8 @@ public static class Exemple
     {
         var menu = Menu.IsVisible() ? (Menu.instance.m_menuDialog.gameObject.activeSelf ? "Pause menu" : "Pause menu, dialog hidden")
             : FejdStartup.instance != null ? "Main menu" : "World, no menu";
-        System.Console.WriteLine(menu + ": " + string.Join(" | ", Jeu.BoutonsDuMenu().Select(Texte)));
+        var boutons = Jeu.BoutonsDuMenu();
+        System.Console.WriteLine(boutons.Length == 0 ? menu : menu + ": " + string.Join(" | ", boutons.Select(Texte)));
         System.Console.WriteLine(Etat());
         foreach (var e in GUI.Dessines)
         {
