@@ -104,7 +104,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get; }
-        public GameObject gameObject => this;
         public bool activeSelf { get; internal set; } = true;
         public bool activeInHierarchy => activeSelf && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
 
@@ -290,7 +289,6 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static void Log(object message) => System.Console.Error.WriteLine(message);
         public static void LogWarning(object message) => System.Console.Error.WriteLine(message);
         public static void LogException(Exception e) => System.Console.Error.WriteLine(e);
     }
