@@ -165,8 +165,11 @@ namespace UnityEngine
         {
             if (!gameObject.detruit)
             {
-                if (this is MonoBehaviour m && m.enabled && gameObject.activeInHierarchy) Moteur.Appeler(m, "OnDisable");
-                if (this is MonoBehaviour n) Moteur.Appeler(n, "OnDestroy");
+                if (this is MonoBehaviour m)
+                {
+                    if (m.enabled && gameObject.activeInHierarchy) Moteur.Appeler(m, "OnDisable");
+                    Moteur.Appeler(m, "OnDestroy");
+                }
                 gameObject.composants.Remove(this);
             }
             base.Detruire();
