@@ -54,8 +54,7 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
             var copie = Cloner((GameObject)(object)original, parent);
-            foreach (var g in copie.Arbre().Where(g => g.activeInHierarchy))
-                foreach (var c in g.composants.OfType<MonoBehaviour>().ToList()) Moteur.Eveiller(c);
+            foreach (var m in Moteur.Actifs(copie.Arbre().ToList())) Moteur.Eveiller(m);
             return (T)(object)copie;
         }
 
@@ -235,7 +234,7 @@ namespace UnityEngine
         }
 
         // Les composants encore vivants et actifs au moment où leur tour vient.
-        private static IEnumerable<MonoBehaviour> Actifs(List<GameObject> objets)
+        internal static IEnumerable<MonoBehaviour> Actifs(List<GameObject> objets)
             => objets.SelectMany(g => g.composants.OfType<MonoBehaviour>().ToList()).Where(m => m != null && m.gameObject.activeInHierarchy);
 
         /// <summary>Un monde neuf : tout ce qui existe est détruit (OnDisable, OnDestroy), les touches relâchées.</summary>
