@@ -70,6 +70,7 @@ public static class Exemple
     {
         var dossier = Path.GetFullPath(args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "modhotkeys-example"));
         System.Console.WriteLine("Config folder: " + dossier);
+        PlayerPrefs.Charger(Path.Combine(dossier, "prefs.json"));
         Jeu.Demarrer(dossier, Mods);
         Moteur.Frame();
         System.Console.WriteLine("Commands: show | press KEY[+KEY...] | click TEXT | click ROW LABEL > BUTTON | world | die"

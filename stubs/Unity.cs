@@ -295,12 +295,28 @@ namespace UnityEngine
         public static void LogException(Exception e) => System.Console.Error.WriteLine(e);
     }
 
+    /// <summary>Les préférences du jeu : en mémoire, ou gardées d'un démarrage à l'autre dans le fichier que l'hôte nomme.</summary>
     public static class PlayerPrefs
     {
         private static readonly Dictionary<string, string> valeurs = new Dictionary<string, string>();
+        private static string fichier;
         public static string GetString(string key, string defaultValue = "") => valeurs.TryGetValue(key, out var v) ? v : defaultValue;
-        public static void SetString(string key, string value) => valeurs[key] = value;
         public static void DeleteAll() => valeurs.Clear();
+
+        public static void SetString(string key, string value)
+        {
+            valeurs[key] = value;
+            if (fichier != null) System.IO.File.WriteAllText(fichier, System.Text.Json.JsonSerializer.Serialize(valeurs));
+        }
+
+        /// <summary>Au démarrage du jeu : les préférences lues de ce fichier, où chaque valeur posée sera écrite.</summary>
+        public static void Charger(string chemin)
+        {
+            fichier = chemin;
+            valeurs.Clear();
+            if (!System.IO.File.Exists(chemin)) return;
+            foreach (var p in System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, string>>(System.IO.File.ReadAllText(chemin))) valeurs[p.Key] = p.Value;
+        }
     }
 
     public static class Resources
