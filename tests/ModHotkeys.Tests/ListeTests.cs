@@ -17,6 +17,7 @@ namespace ModHotkeys.Tests
             Config.Bind("Keys", "FavoritingModifierKeybind2", KeyCode.LeftAlt, "Favorite modifier.");
             Config.Bind("Keys", "EquipHotbarSlot1Key", new KeyboardShortcut(KeyCode.Tab), "[Not Synced with Server] Equips slot 1\nwhen pressed.");
             Config.Bind("Keys", "Quick Slot 2 Hotkey", KeyCode.Alpha1, new string('a', 160) + ". End.");
+            Config.Bind("Keys", "DropKey", KeyCode.None, "[Not Synced with Server]");
         }
     }
 
@@ -55,6 +56,7 @@ namespace ModHotkeys.Tests
             OuvrirDepuisAccueil();
             Element("Equips slot 1", "Equip Hotbar Slot1 Key");
             Element(new string('a', 147) + "…", "Quick Slot 2 Hotkey");
+            Assert.DoesNotContain(GUI.Dessines, e => e.Texte == "");
         }
 
         [Fact]
@@ -73,6 +75,12 @@ namespace ModHotkeys.Tests
             Demarrer(true, typeof(Otto));
             OuvrirDepuisAccueil();
             Assert.DoesNotContain(GUI.Dessines, e => e.Texte.StartsWith("Also used by: OttoStash"));
+
+            // Deux emplacements rapides sur la même touche : libellés distincts, donc en conflit.
+            Cliquer("Close");
+            Chainloader.PluginInfos["sighsorry.InventorySlots"].Instance.Config.Bind("Hotkeys", "Quick Slot 2 Hotkey", new KeyboardShortcut(KeyCode.Z), "");
+            OuvrirDepuisAccueil();
+            Element("Also used by: InventorySlots — Use quick slot 2", "Use quick slot 1");
         }
 
         [Fact]

@@ -242,7 +242,7 @@ namespace ModHotkeys
                         var rapide = EmplacementRapide.Match(def.Key);
                         if (guid == "sighsorry.InventorySlots" && rapide.Success)
                         {
-                            t.CleLibelle = "l_is_rapide";
+                            t.CleLibelle = "l_is_rapide|" + def.Key;
                             t.Libelle = Traductions.Format("l_is_rapide", null, int.Parse(rapide.Groups[1].Value));
                         }
                         else if (PouvoirsLouve.TryGetValue(def.Key, out var degre))
@@ -292,7 +292,7 @@ namespace ModHotkeys
             texte = texte.Split('\n')[0].Trim();
             var fin = texte.IndexOf(". ", StringComparison.Ordinal);
             if (fin > 0) texte = texte.Substring(0, fin + 1);
-            return texte.Length <= 150 ? texte : texte.Substring(0, 147).TrimEnd() + "…";
+            return texte.Length == 0 ? null : texte.Length <= 150 ? texte : texte.Substring(0, 147).TrimEnd() + "…";
         }
     }
 }
