@@ -79,7 +79,7 @@ namespace ModHotkeys
         private void Relire()
         {
             touches = Touches.Lister().OrderBy(t => t.Mod, StringComparer.OrdinalIgnoreCase).ToList();
-            duJeu = Plugin.GameKeys.Value ? Touches.DuJeu() : new Dictionary<KeyCode, string>();
+            duJeu = Plugin.ShowGameKeys.Value ? Touches.DuJeu() : new Dictionary<KeyCode, string>();
             conflits = new Dictionary<Touche, string>();
             foreach (var t in touches)
             {

@@ -22,7 +22,7 @@ namespace ModHotkeys
         internal static ConfigEntry<KeyboardShortcut> OpenKey = null!;
         internal static ConfigEntry<bool> PauseMenuButton = null!;
         internal static ConfigEntry<bool> MainMenuButton = null!;
-        internal static ConfigEntry<bool> GameKeys = null!;
+        internal static ConfigEntry<bool> ShowGameKeys = null!;
 
         private void Awake()
         {
@@ -30,7 +30,7 @@ namespace ModHotkeys
                 "Key that opens the list of mod hotkeys directly (none by default: the list is in the pause menu).");
             PauseMenuButton = Config.Bind("General", "PauseMenuButton", true, "Show a \"Mod hotkeys\" button in the pause menu (Esc).");
             MainMenuButton = Config.Bind("General", "MainMenuButton", true, "Show a \"Mod hotkeys\" button in the main menu.");
-            GameKeys = Config.Bind("General", "ShowGameKeys", true,
+            ShowGameKeys = Config.Bind("General", "ShowGameKeys", true,
                 "Also tell when a mod key is one of the game's own keys (Use, Inventory, Map...).");
             // Ajout / retrait immédiat des boutons quand l’option change.
             PauseMenuButton.SettingChanged += (_, _) => Boutons.Pause();

@@ -136,10 +136,10 @@ namespace ModHotkeys
             var touche = clavier.keyCode;
             var nom = touche.ToString();
             if (nom.StartsWith("Digit") && int.TryParse(nom.Substring(5), out var c)) return (KeyCode)((int)KeyCode.Alpha0 + c);
-            var dispose = clavier.displayName;
-            if (!string.IsNullOrEmpty(dispose) && dispose.Length == 1)
+            var nomAffiche = clavier.displayName;
+            if (!string.IsNullOrEmpty(nomAffiche) && nomAffiche.Length == 1)
             {
-                var l = char.ToUpperInvariant(dispose[0]);
+                var l = char.ToUpperInvariant(nomAffiche[0]);
                 if (l >= 'A' && l <= 'Z') return (KeyCode)((int)KeyCode.A + (l - 'A'));
                 switch (l)
                 {
@@ -245,10 +245,10 @@ namespace ModHotkeys
                             t.CleLibelle = "l_is_rapide|" + def.Key;
                             t.Libelle = Traductions.Format("l_is_rapide", null, int.Parse(rapide.Groups[1].Value));
                         }
-                        else if (PouvoirsLouve.TryGetValue(def.Key, out var degre))
+                        else if (PouvoirsLouve.TryGetValue(def.Key, out var nomPouvoir))
                         {
                             t.CleLibelle = "l_louve_pouvoir|" + def.Key;
-                            t.Libelle = Traductions.Format("l_louve_pouvoir", null, Traductions.Texte(degre));
+                            t.Libelle = Traductions.Format("l_louve_pouvoir", null, Traductions.Texte(nomPouvoir));
                         }
                         else if (Libelles.TryGetValue(guid + "|" + def.Key, out var cleLibelle)
                             || Libelles.TryGetValue(info.Metadata.Name + "|" + def.Key, out cleLibelle)

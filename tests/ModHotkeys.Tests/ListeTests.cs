@@ -93,7 +93,7 @@ namespace ModHotkeys.Tests
             Element("Also a game key: Hotbar 1", "Quick Slot 2 Hotkey");
 
             Cliquer("Close");
-            Plugin.GameKeys.Value = false;
+            Plugin.ShowGameKeys.Value = false;
             OuvrirDepuisAccueil();
             Assert.DoesNotContain(GUI.Dessines, e => e.Texte.StartsWith("Also a game key:"));
         }
