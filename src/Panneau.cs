@@ -101,26 +101,26 @@ namespace ModHotkeys
 
             if (enCapture == null)
             {
-                if (BepInEx.UnityInput.Current.GetKeyDown(KeyCode.Escape)) Fermer();
+                if (UnityInput.Current.GetKeyDown(KeyCode.Escape)) Fermer();
                 return;
             }
             // Garde d’une frame : le clic qui a lancé la capture ne doit pas être pris pour la touche.
             if (Time.frameCount <= debutCapture + 1) return;
-            if (BepInEx.UnityInput.Current.GetKeyDown(KeyCode.Escape) || BepInEx.UnityInput.Current.GetKeyDown(KeyCode.Mouse0)) { enCapture = null; return; }
+            if (UnityInput.Current.GetKeyDown(KeyCode.Escape) || UnityInput.Current.GetKeyDown(KeyCode.Mouse0)) { enCapture = null; return; }
 
-            candidats ??= System.Enum.GetValues(typeof(KeyCode)).Cast<KeyCode>()
+            candidats ??= Enum.GetValues(typeof(KeyCode)).Cast<KeyCode>()
                 .Where(k => k != KeyCode.None && k != KeyCode.Escape && k != KeyCode.Mouse0
                     && k != KeyCode.Mouse1 && !k.ToString().StartsWith("Joystick"))
                 .Distinct().ToArray();
 
             foreach (var k in candidats)
             {
-                if (!BepInEx.UnityInput.Current.GetKeyDown(k)) continue;
+                if (!UnityInput.Current.GetKeyDown(k)) continue;
                 if (Touches.EstModificateur(k)) { if (modificateurSeul == KeyCode.None) modificateurSeul = k; }
-                else { Appliquer(k, Touches.Modificateurs.Where(m => m != k && BepInEx.UnityInput.Current.GetKey(m)).ToArray()); return; }
+                else { Appliquer(k, Touches.Modificateurs.Where(m => m != k && UnityInput.Current.GetKey(m)).ToArray()); return; }
             }
             // Modificateur seul maintenu puis relâché : enregistré seul, comme touche principale.
-            if (modificateurSeul != KeyCode.None && BepInEx.UnityInput.Current.GetKeyUp(modificateurSeul))
+            if (modificateurSeul != KeyCode.None && UnityInput.Current.GetKeyUp(modificateurSeul))
                 Appliquer(modificateurSeul, new KeyCode[0]);
         }
 

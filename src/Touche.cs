@@ -39,7 +39,7 @@ namespace ModHotkeys
         /// <summary>Désactive le raccourci : touche « aucune ».</summary>
         public void Retirer()
         {
-            Entree.BoxedValue = Raccourci ? (object)KeyboardShortcut.Empty : (object)(KeyCode)0;
+            Entree.BoxedValue = Raccourci ? KeyboardShortcut.Empty : (object)KeyCode.None;
             Sauver();
         }
 

@@ -219,8 +219,8 @@ namespace ModHotkeys
             { "ToucheFenrir", "louve_fenrir" },
         };
 
-        private static readonly System.Text.RegularExpressions.Regex EmplacementRapide =
-            new System.Text.RegularExpressions.Regex(@"^Quick Slot (\d+) Hotkey$");
+        private static readonly Regex EmplacementRapide =
+            new Regex(@"^Quick Slot (\d+) Hotkey$");
 
         internal static List<Touche> Lister()
         {
